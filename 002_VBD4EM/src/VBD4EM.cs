@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using WaterData;
+using NWIS = WaterData.NWIS;
 using ClimateData;
 using DotSpatial.Topology;
 using DotSpatial.Data;
