@@ -276,8 +276,8 @@ namespace WaterData
             // it.
             getStations station = new getStations();
 
-            // Note the co-ords must be lat/long
-            station.BBox = new string[] { String.Format("{0},{1},{2},{3}", minLat, minLong, maxLat, maxLong) };
+            // bBox is west,south,east,north, so longitude comes first
+            station.BBox = new string[] { String.Format("{0},{1},{2},{3}", minLong, minLat, maxLong, maxLat) };
 
             return GetStationsAsXml(station);
         }
