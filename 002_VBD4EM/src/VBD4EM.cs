@@ -115,6 +115,27 @@ namespace VBD4EM
         private string _stateFIPS = "";
         private string _countyFIPS = "";
 
+        public string CountyName
+        {
+            get { return _countyName; }
+            set { _countyName = value; }
+        }
+        public string CountyFIPS
+        {
+            get { return _countyFIPS; }
+            set { _countyFIPS = value; }
+        }
+        public string StateName
+        {
+            get { return _stateName; }
+            set { _stateName = value; }
+        }
+        public string StateFIPS
+        {
+            get { return _stateFIPS; }
+            set { _stateFIPS = value; }
+        }
+
         /// <summary>
         /// Creates a county object
         /// </summary>
