@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Data;
 using DotSpatial.Topology;
 using NetTopologySuite.IO.Esri;
+using NetTopologySuite.IO.Esri.Dbf.Fields;
 using NetTopologySuite.IO.Esri.Shapefiles.Readers;
 
 namespace DotSpatial.Data
@@ -36,7 +37,7 @@ namespace DotSpatial.Data
 
             // The attribute table keeps the columns in the order of the file's fields.
             DataTable table = new DataTable();
-            foreach (var field in fs._reader.Fields)
+            foreach (DbfField field in fs._reader.Fields)
                 table.Columns.Add(field.Name, typeof(object));
 
             bool deleted;
