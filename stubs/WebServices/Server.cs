@@ -199,22 +199,21 @@ namespace WebServices
                 filter[key].AddRange(key == "bbox" ? node.InnerText.Split(',') : new string[] { node.InnerText });
             }
 
-            XElement wqx = Wqx(filter);
-            if (!wqx.HasElements)
+            XElement answer = Wqx(filter);
+            int status = 200;
+            if (!answer.HasElements)
             {
-                body = new XElement(soapNamespace + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", soapNamespace),
-                    new XElement(soapNamespace + "Body",
-                        new XElement(soapNamespace + "Fault",
-                            new XElement("faultcode", "soap:Server"),
-                            new XElement("faultstring", "No rows were returned for query"),
-                            // SOAP 1.1: a fault about the body, not a header, carries detail.
-                            new XElement("detail")))).ToString();
-                return 500;
+                answer = new XElement(soapNamespace + "Fault",
+                    new XElement("faultcode", "soap:Server"),
+                    new XElement("faultstring", "No rows were returned for query"),
+                    // SOAP 1.1: a fault about the body, not a header, carries detail.
+                    new XElement("detail"));
+                status = 500;
             }
 
             body = new XElement(soapNamespace + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", soapNamespace),
-                new XElement(soapNamespace + "Body", wqx)).ToString();
-            return 200;
+                new XElement(soapNamespace + "Body", answer)).ToString();
+            return status;
         }
 
         /// <summary>
