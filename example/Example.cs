@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using VBD4EM;
 using WaterData;
@@ -7,7 +8,7 @@ namespace Example
 {
     /// <summary>
     /// Prints the stations and counties in one rectangle, and the state codes:
-    /// Example.exe minX minY maxX maxY token (longitude/latitude).
+    /// Example.exe minX minY maxX maxY [token] (longitude/latitude).
     /// </summary>
     class Example
     {
@@ -17,15 +18,19 @@ namespace Example
             double minY = double.Parse(args[1], CultureInfo.InvariantCulture);
             double maxX = double.Parse(args[2], CultureInfo.InvariantCulture);
             double maxY = double.Parse(args[3], CultureInfo.InvariantCulture);
-            D4EMData data = new D4EMData(minX, minY, maxX, maxY, args[4]);
+            D4EMData data = args.Length > 4 ? new D4EMData(minX, minY, maxX, maxY, args[4]) : new D4EMData(minX, minY, maxX, maxY);
 
             Console.WriteLine("USGS stations:");
             foreach (StationInfo station in data.NWISStations())
                 Console.WriteLine("  {0}  {1}  ({2}, {3})", station.ID, station.Name, station.Latitude, station.Longitude);
 
             Console.WriteLine("NCDC stations:");
-            foreach (StationInfo station in data.NCDCStations())
-                Console.WriteLine("  {0}  {1}  ({2}, {3})", station.ID, station.Name, station.Latitude, station.Longitude);
+            List<StationInfo> ncdcStations = data.NCDCStations();
+            if (ncdcStations == null)
+                Console.WriteLine("  NCDC refused the request (no valid token)");
+            else
+                foreach (StationInfo station in ncdcStations)
+                    Console.WriteLine("  {0}  {1}  ({2}, {3})", station.ID, station.Name, station.Latitude, station.Longitude);
 
             Console.WriteLine("Counties:");
             foreach (CountyInfo county in data.FindCountiesInBoundingBox())
