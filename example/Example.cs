@@ -1,6 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
+using System.Net;
 using VBD4EM;
 using WaterData;
 
@@ -25,12 +25,15 @@ namespace Example
                 Console.WriteLine("  {0}  {1}  ({2}, {3})", station.ID, station.Name, station.Latitude, station.Longitude);
 
             Console.WriteLine("NCDC stations:");
-            List<StationInfo> ncdcStations = data.NCDCStations();
-            if (ncdcStations == null)
-                Console.WriteLine("  NCDC refused the request (no valid token)");
-            else
-                foreach (StationInfo station in ncdcStations)
+            try
+            {
+                foreach (StationInfo station in data.NCDCStations())
                     Console.WriteLine("  {0}  {1}  ({2}, {3})", station.ID, station.Name, station.Latitude, station.Longitude);
+            }
+            catch (WebException)
+            {
+                Console.WriteLine("  NCDC refused the request (no valid token)");
+            }
 
             Console.WriteLine("Counties:");
             foreach (CountyInfo county in data.FindCountiesInBoundingBox())

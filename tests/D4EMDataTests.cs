@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using VBD4EM;
 using Xunit;
 
@@ -47,9 +48,9 @@ namespace Tests
         }
 
         [Fact]
-        public void NCDCStationsWithoutTokenIsNull()
+        public void NCDCStationsWithoutTokenIsRefused()
         {
-            Assert.Null(new D4EMData(-79.2, 35.7, -77.2, 37.6).NCDCStations());
+            Assert.Throws<WebException>(() => new D4EMData(-79.2, 35.7, -77.2, 37.6).NCDCStations());
         }
 
         [Fact]

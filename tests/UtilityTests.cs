@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.Threading;
 using WaterData;
 using WaterData.NWIS;
 using Xunit;
@@ -36,7 +38,7 @@ namespace Tests
             Assert.Equal("bBox=-90,40,-89,41&characteristicName=pH;Nitrate&characteristicType=Nutrient"
                 + "&countycode=US%3A37%3A183;US%3A37%3A063&huc=03020201&lat=35.8&long=-78.6&within=20"
                 + "&organization=USGS-NC&pCode=00400&sampleMedia=Water&siteid=USGS-0208&siteType=Stream"
-                + "&startDateHi=12-31-2000&startDateLo=01-01-2000&statecode=US:37;US:51",
+                + "&startDateHi=12-31-2000&startDateLo=01-01-2000&statecode=US%3A37;US%3A51",
                 Utility.ConvertStationToString(station));
         }
 
@@ -54,6 +56,29 @@ namespace Tests
 
             station.WithinSpecified = true;
             Assert.Equal("within=20", Utility.ConvertStationToString(station));
+        }
+
+        [Fact]
+        public void NumbersKeepTheirDecimalPointUnderACommaCulture()
+        {
+            getStations station = new getStations();
+            station.Lat = 35.8m;
+            station.LatSpecified = true;
+            station.Long = -78.6m;
+            station.LongSpecified = true;
+            station.Within = 2.5f;
+            station.WithinSpecified = true;
+
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("lat=35.8&long=-78.6&within=2.5", Utility.ConvertStationToString(station));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
     }
 }

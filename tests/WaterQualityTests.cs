@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Web.Services.Protocols;
@@ -79,6 +80,22 @@ namespace Tests
             Assert.Equal("CRABTREE CREEK AT US 1 AT RALEIGH, NC", crabtree.MonitoringLocationIdentity.MonitoringLocationName);
             Assert.Equal(35.8126m, crabtree.MonitoringLocationGeospatial.LatitudeMeasure);
             Assert.Equal(-78.6108m, crabtree.MonitoringLocationGeospatial.LongitudeMeasure);
+        }
+
+        [Fact]
+        public void BoxesKeepTheirDecimalPointUnderACommaCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Contains("USGS-02087324", Identifiers(_wq.GetStationsAsXml(-79.1, 35.6, -78.5, 36.1)));
+                Assert.Contains("USGS-02087324", Identifiers(_wq.GetStations(-79.1, 35.6, -78.5, 36.1)));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Xml;
 using System.Net;
+using System.Globalization;
 
 using WaterData.NWIS;
 
@@ -277,7 +278,7 @@ namespace WaterData
             getStations station = new getStations();
 
             // bBox is west,south,east,north, so longitude comes first
-            station.BBox = new string[] { String.Format("{0},{1},{2},{3}", minLong, minLat, maxLong, maxLat) };
+            station.BBox = new string[] { String.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3}", minLong, minLat, maxLong, maxLat) };
 
             return GetStationsAsXml(station);
         }
@@ -301,7 +302,7 @@ namespace WaterData
             getStations station = new getStations();
 
             // Note the co-ords must be lat/long
-            station.BBox = new string[] { String.Format("{0},{1},{2},{3}", minLat, minLong, maxLat, maxLong) };
+            station.BBox = new string[] { String.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3}", minLat, minLong, maxLat, maxLong) };
 
             return GetStations(station);
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Globalization;
 using WaterData.NWIS;
 
 namespace WaterData
@@ -61,8 +62,8 @@ namespace WaterData
             {
                 string str = "countycode=";
                 str += BuildStringFromArray(station.Countycode);
-                // Only county codes have their colons replaced with the escaped form. All other
-                // values are appended as given.
+                // List values are already escaped by BuildStringFromArray, so their colons are in
+                // the escaped form here.
                 str = str.Replace(":", _colon);
                 sb.Append(str);
                 sb.Append("&");
@@ -81,7 +82,7 @@ namespace WaterData
             if (station.LatSpecified)
             {
                 string str = "lat=";
-                str += station.Lat.ToString();
+                str += station.Lat.ToString(CultureInfo.InvariantCulture);
                 sb.Append(str);
                 sb.Append("&");
             }
@@ -89,7 +90,7 @@ namespace WaterData
             if (station.LongSpecified)
             {
                 string str = "long=";
-                str += station.Long.ToString();
+                str += station.Long.ToString(CultureInfo.InvariantCulture);
                 sb.Append(str);
                 sb.Append("&");
             }
@@ -97,7 +98,7 @@ namespace WaterData
             if (station.WithinSpecified)
             {
                 string str = "within=";
-                str += station.Within.ToString();
+                str += station.Within.ToString(CultureInfo.InvariantCulture);
                 sb.Append(str);
                 sb.Append("&");
             }
@@ -181,8 +182,8 @@ namespace WaterData
         }
 
         /// <summary>
-        /// Joins values with ";", e.g. {"a","b"} gives "a;b". A null array returns null, and so
-        /// does an empty one, because result starts as null.
+        /// Joins values with ";", each escaped for the URL, e.g. {"a","b"} gives "a;b". A null
+        /// array returns null, and so does an empty one, because result starts as null.
         /// </summary>
         public static string BuildStringFromArray(string[] values)
         {
@@ -196,7 +197,7 @@ namespace WaterData
                 if (i > 0)
                     result += ";";
 
-                result += values[i];
+                result += Uri.EscapeDataString(values[i]);
             }
             return result;
         }

@@ -322,13 +322,13 @@ namespace VBD4EM
             }
             catch (System.Net.WebException ex)
             {
-                // Only a "Server Unavailable" failure is turned into an exception here; any other
-                // WebException is swallowed and the method returns null, since stations is
-                // assigned only after every state request succeeds.
+                // A "Server Unavailable" failure is turned into an exception that says to wait; any
+                // other WebException, such as NCDC refusing a missing token, is passed on as it is.
                 if (ex.Message.Contains("Server Unavailable"))
                 {
                     throw new Exception("The NCDC server is unavailable. Please wait at least 30 seconds between download attempts.");
                 }
+                throw;
             }
 
             return stations;
