@@ -368,7 +368,7 @@ namespace VBD4EM
         private List<StateInfo> FindStatesInBoundingBox()
         {
             String filePath = _filePath + "\\states.shp";
-            IFeatureSet fs = FeatureSet.OpenFile(filePath); ;
+            IFeatureSet fs = FeatureSet.OpenFile(filePath);
             Boolean results = false;
             Feature ftr = null;
             int numFeatures = fs.Features.Count;
@@ -446,8 +446,8 @@ namespace VBD4EM
         public List<CountyInfo> FindCountiesInBoundingBox()
         {
             String filePath = _filePath + "\\counties.shp";
-            IFeatureSet fs = FeatureSet.OpenFile(filePath); ;
-            Boolean results = false; ;
+            IFeatureSet fs = FeatureSet.OpenFile(filePath);
+            Boolean results = false;
             Feature ftr = null;
             int numFeatures = fs.Features.Count;
             List<CountyInfo> counties = new List<CountyInfo>();

@@ -176,9 +176,7 @@ namespace WaterData
 
             #endregion
 
-            string stationParams = sb.ToString();
-
-            return stationParams;
+            return sb.ToString();
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ namespace WaterData.NWIS {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3053")]
