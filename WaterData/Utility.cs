@@ -10,11 +10,6 @@ namespace WaterData
     class Utility
     {
         /// <summary>
-        /// Escaped form of ":" used in county codes.
-        /// </summary>
-        public const string _colon = "%3A";
-
-        /// <summary>
         /// Builds the query string without a leading "?". Parameters always appear in this fixed
         /// order.
         /// </summary>
@@ -62,9 +57,6 @@ namespace WaterData
             {
                 string str = "countycode=";
                 str += BuildStringFromArray(station.Countycode);
-                // List values are already escaped by BuildStringFromArray, so their colons are in
-                // the escaped form here.
-                str = str.Replace(":", _colon);
                 sb.Append(str);
                 sb.Append("&");
             }
